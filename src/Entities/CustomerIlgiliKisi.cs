@@ -1,4 +1,4 @@
-using Alpata.Model.General;
+using Telvenor.Model.General;
 
 using System.ComponentModel.DataAnnotations.Schema;
 

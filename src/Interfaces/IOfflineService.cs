@@ -1,4 +1,4 @@
-using Alpata.Data;
+using Telvenor.Data;
 using GalbeLor.Customer.Model.Models;
 
 namespace GalbeLor.Customer.Model.Interfaces

@@ -14,20 +14,21 @@ baglanti.Open();
 baglanti.Execute(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "Sql", "schema.sql")));
 
 // Person 10 (user 100) visits Market 1 and Market 2 every day, and Market 3 on Tuesdays.
-baglanti.Execute("INSERT INTO VwPlasiyerKisiKullanici (PlasiyerId, KisiId, KullaniciId) VALUES (1, @KisiId, @KullaniciId)", new { KisiId = 10, KullaniciId = 100 });
+baglanti.Execute("INSERT INTO VwPlasiyerKisiKullanici (PlasiyerId, KisiId, KullaniciId) VALUES (@PlasiyerId, @KisiId, @KullaniciId)",
+    new { PlasiyerId = 1, KisiId = 10, KullaniciId = 100 });
 baglanti.Execute("INSERT INTO TblCustomerMaster (Id, Kodu, Unvan) VALUES (@Id, @Kodu, @Unvan)",
     new[] { 1, 2, 3 }.Select(i => new { Id = i, Kodu = $"C00{i}", Unvan = $"Market {i}" }));
-baglanti.Execute("INSERT INTO TblCustomerAdres (CariId, IletisimMi, Latitude, Longtitude) VALUES (@CariId, 1, @Latitude, @Longtitude)",
-    new { CariId = 1, Latitude = 41.0082m, Longtitude = 28.9784m });
+baglanti.Execute("INSERT INTO TblCustomerAdres (CariId, IletisimMi, Latitude, Longtitude) VALUES (@CariId, @IletisimMi, @Latitude, @Longtitude)",
+    new { CariId = 1, IletisimMi = true, Latitude = 41.0082m, Longtitude = 28.9784m });
 string[] gunler = { "Pazartesi", "Salı", "Çarşamba", "Perşembe", "Cuma", "Cumartesi", "Pazar" };
-baglanti.Execute("INSERT INTO TblCustomerFrekans (Id, Aciklama, Tip, FrekansSure, Siklik, HaftaGunu) VALUES (@Id, @Aciklama, @Tip, 1, 1, @HaftaGunu)",
-    gunler.Select((gun, i) => new { Id = i + 1, Aciklama = gun, Tip = 1, HaftaGunu = i + 1 })
-          .Append(new { Id = 8, Aciklama = "Her hafta Salı", Tip = 7, HaftaGunu = 2 }));
-baglanti.Execute("INSERT INTO TblCustomerRutFrekansKisi (RutId, Sira, FrekansId, KisiId, CariId, PlasiyerSira) VALUES (1, @CariId, @FrekansId, 10, @CariId, @CariId)",
-    Enumerable.Range(1, 7).SelectMany(f => new[] { new { CariId = 1, FrekansId = f }, new { CariId = 2, FrekansId = f } })
-              .Append(new { CariId = 3, FrekansId = 8 }));
-baglanti.Execute("INSERT INTO TblVisitMaster (KisiId, CariId, BasTarih, DurumTipi) VALUES (10, 1, @BasTarih, 1)",
-    new { BasTarih = Convert.ToDateTime(tarih).AddHours(9) });
+baglanti.Execute("INSERT INTO TblCustomerFrekans (Id, Aciklama, Tip, FrekansSure, Siklik, HaftaGunu) VALUES (@Id, @Aciklama, @Tip, @FrekansSure, @Siklik, @HaftaGunu)",
+    gunler.Select((gun, i) => new { Id = i + 1, Aciklama = gun, Tip = 1, FrekansSure = 1, Siklik = 1, HaftaGunu = i + 1 })
+          .Append(new { Id = 8, Aciklama = "Her hafta Salı", Tip = 7, FrekansSure = 1, Siklik = 1, HaftaGunu = 2 }));
+baglanti.Execute("INSERT INTO TblCustomerRutFrekansKisi (RutId, Sira, FrekansId, KisiId, CariId, PlasiyerSira) VALUES (@RutId, @CariId, @FrekansId, @KisiId, @CariId, @CariId)",
+    Enumerable.Range(1, 7).SelectMany(f => new[] { new { RutId = 1, CariId = 1, FrekansId = f, KisiId = 10 }, new { RutId = 1, CariId = 2, FrekansId = f, KisiId = 10 } })
+              .Append(new { RutId = 1, CariId = 3, FrekansId = 8, KisiId = 10 }));
+baglanti.Execute("INSERT INTO TblVisitMaster (KisiId, CariId, BasTarih, DurumTipi) VALUES (@KisiId, @CariId, @BasTarih, @DurumTipi)",
+    new { KisiId = 10, CariId = 1, DurumTipi = 1, BasTarih = Convert.ToDateTime(tarih).AddHours(9) });
 
 var token = new TokenInfo { UserId = 100, IsletmeId = 1, FirmaId = 1, SubeId = 1 };
 Console.WriteLine($"Rut {tarih}:");

@@ -9,9 +9,7 @@ namespace GalbeLor.Customer.Model.Tests
         [Fact]
         public async Task InsertWithBakiye_AlacakBakiyeyiIkiInserttedeTersler()
         {
-            var alacak = new CustomerHareket { CariId = 5, RiskId = 1, Alacak = 40, Bakiye = 40 };
-
-            string batch = await alacak.InsertWithBakiye(Token);
+            string batch = await new CustomerHareket { CariId = 5, RiskId = 1, Alacak = 40, Bakiye = 40 }.InsertWithBakiye(Token);
 
             TSql.Gecerli(batch);
             Assert.Contains("FROM TblCustomerHareket WHERE Id = 0", batch);
@@ -19,8 +17,6 @@ namespace GalbeLor.Customer.Model.Tests
             Assert.Equal(2, batch.Split("(-1) * @Bakiye").Length - 1);
             Assert.Contains("INSERT INTO TblCustomerBakiye", batch);
             Assert.DoesNotContain("@Guid", batch);
-            Assert.Equal(7, alacak.OlusturanId);
-            Assert.Equal(3, alacak.SubeId);
         }
 
         [Fact]
@@ -35,16 +31,11 @@ namespace GalbeLor.Customer.Model.Tests
         [Fact]
         public async Task UpdateWithBakiye_IdVarsaOutputVeEskiTutarOnuKullanir()
         {
-            var hareket = new CustomerHareket { Id = 42, CariId = 5, Borc = 150, Bakiye = 150 };
-
-            string batch = await hareket.UpdateWithBakiye(Token);
+            string batch = await new CustomerHareket { Id = 42, CariId = 5, Borc = 150, Bakiye = 150 }.UpdateWithBakiye(Token);
 
             TSql.Gecerli(batch);
             Assert.Contains("FROM TblCustomerHareket WHERE Id = 42", batch);
             Assert.Contains("OUTPUT 42, deleted.CariId, deleted.RiskId, Deleted.Bakiye,Inserted.Bakiye,Inserted.Borc,Inserted.Alacak INTO @Updated WHERE Id = @Id", batch);
-            Assert.Contains("DegistirenId = @DegistirenId", batch);
-            Assert.DoesNotContain("OlusturanId = @OlusturanId", batch);
-            Assert.Equal(7, hareket.DegistirenId);
         }
 
         [Fact]

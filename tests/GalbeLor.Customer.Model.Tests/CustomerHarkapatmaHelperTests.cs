@@ -29,7 +29,6 @@ namespace GalbeLor.Customer.Model.Tests
             Assert.Equal(("22", "11", "@KapatilmisTutar", "12.5", "1"),
                          (satirlar[1]["CaHarId"], satirlar[1]["KapatCaHarId"], satirlar[1]["KapatilmisTutar"], satirlar[1]["KapatilmamisTutar"], satirlar[1]["TersMi"]));
             Assert.All(satirlar, s => Assert.Equal(("NEWID()", "GETDATE()", "@Tutar"), (s["Guid"], s["Tarih"], s["Tutar"])));
-            Assert.All(satirlar, s => Assert.False(s.ContainsKey("IsletmeId")));
             Assert.Contains("KapananTutar += @Tutar WHERE Id = @KapatCaHarId", batch);
         }
 

@@ -69,7 +69,7 @@ namespace Telvenor.Data
         }
 
         private static bool SkalerMi(Type tip) =>
-            tip.IsPrimitive || tip.IsEnum || tip == typeof(string) || tip == typeof(decimal) || tip == typeof(DateTime) || tip == typeof(Guid);
+            tip.IsPrimitive || tip == typeof(string) || tip == typeof(decimal) || tip == typeof(DateTime) || tip == typeof(Guid);
     }
 
     /// <summary>
@@ -91,7 +91,7 @@ namespace Telvenor.Data
         /// </summary>
         public async Task<T> FirstAsync<T>(object filter)
         {
-            var kosullar = filter.GetType().GetProperties().Select(p => $"{p.Name} = @{p.Name}").DefaultIfEmpty("1 = 1");
+            var kosullar = filter.GetType().GetProperties().Select(p => $"{p.Name} = @{p.Name}");
             return await connection.QueryFirstAsync<T>($"SELECT * FROM {ModelBaseExtensions.TabloAdi(typeof(T))} WHERE {string.Join(" AND ", kosullar)}", filter);
         }
 
@@ -110,7 +110,7 @@ namespace Telvenor.Data
             {
                 var tarih = Regex.Match(m.Groups[1].Value, @"^'(\d{4})-(\d{1,2})-(\d{1,2})");
                 return tarih.Success
-                    ? $"'{tarih.Groups[1].Value}-{int.Parse(tarih.Groups[2].Value):00}-{int.Parse(tarih.Groups[3].Value):00}'"
+                    ? $"'{tarih.Groups[1].Value}-{tarih.Groups[2].Value.PadLeft(2, '0')}-{tarih.Groups[3].Value.PadLeft(2, '0')}'"
                     : $"date({m.Groups[1].Value})";
             }, Secenekler);
             sql = Regex.Replace(sql, @"'\s*\+", "' ||");

@@ -31,7 +31,7 @@ namespace Telvenor.Model.General
         public long SubeId { get; set; }
     }
 
-    [AttributeUsage(AttributeTargets.Property, AllowMultiple = true)]
+    [AttributeUsage(AttributeTargets.Property)]
     public class IndexKeyAttribute : Attribute
     {
         public IndexKeyAttribute(string indexName = null)

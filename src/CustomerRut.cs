@@ -163,9 +163,9 @@ namespace GalbeLor.Customer.Model
                         )";
 
 
-            // Literal built without zero padding, for example '2024-3-5T00:00:00'; SQL Server's
-            // CONVERT to date is what reads it.
-            string ayarla = "'" + date.Year.ToString() + "-" + date.Month.ToString() + "-" + date.Day.ToString() +
+            // Zero-padded literal, for example '2024-03-05T00:00:00'; SQL Server's CONVERT to date
+            // is what reads it.
+            string ayarla = "'" + date.Year.ToString() + "-" + date.Month.ToString("00") + "-" + date.Day.ToString("00") +
                             "T00:00:00'";
             // This is a plain text replace, not a parameter, so @date must appear only where the
             // literal belongs.
@@ -224,7 +224,7 @@ namespace GalbeLor.Customer.Model
                         )";
 
 
-            string ayarla = "'" + date.Year.ToString() + "-" + date.Month.ToString() + "-" + date.Day.ToString() +
+            string ayarla = "'" + date.Year.ToString() + "-" + date.Month.ToString("00") + "-" + date.Day.ToString("00") +
                             "T00:00:00'";
             SqlC = SqlC.Replace("@date", ayarla);
 

@@ -106,13 +106,7 @@ namespace Telvenor.Data
         private static string Cevir(string sql)
         {
             sql = Regex.Replace(sql, @"\bISNULL\s*\(", "IFNULL(", Secenekler);
-            sql = Regex.Replace(sql, @"\bCONVERT\s*\(\s*date\s*,\s*([^()]+?)\s*\)", m =>
-            {
-                var tarih = Regex.Match(m.Groups[1].Value, @"^'(\d{4})-(\d{1,2})-(\d{1,2})");
-                return tarih.Success
-                    ? $"'{tarih.Groups[1].Value}-{tarih.Groups[2].Value.PadLeft(2, '0')}-{tarih.Groups[3].Value.PadLeft(2, '0')}'"
-                    : $"date({m.Groups[1].Value})";
-            }, Secenekler);
+            sql = Regex.Replace(sql, @"\bCONVERT\s*\(\s*date\s*,\s*([^()]+?)\s*\)", "date($1)", Secenekler);
             sql = Regex.Replace(sql, @"'\s*\+", "' ||");
             return Regex.Replace(sql, @"\+\s*'", "|| '");
         }

@@ -90,6 +90,7 @@ namespace GalbeLor.Customer.Model.Tests
 
             var rut = Assert.Single(await db.GetCustomerRutByFrekansAndKisiId(new TokenInfo(), "05.03.2024", 20));
             Assert.Equal((5L, "C005 - Market 5", 0), (rut.CariId, rut.CariAdi, rut.DurumTipi));
+            Assert.Equal(2, Sirali(await db.GetCustomerRutByFrekansAndKisiId(new TokenInfo(), "05.03.2024", 10))[0].DurumTipi);
             Assert.Empty(await db.GetCustomerRutByFrekansAndKisiId(new TokenInfo(), "05.03.2024"));
         }
 

@@ -36,7 +36,7 @@ foreach (var ziyaret in (await new TSqlContext(baglanti).GetCustomerRutByFrekans
     Console.WriteLine($"  {ziyaret.IcSira}. {ziyaret.CariAdi} ({ziyaret.RutGunleri}) {ziyaret.Latitude} {ziyaret.Longtitude} durum: {ziyaret.DurumTipiDesc ?? ziyaret.DurumTipi.ToString()}");
 
 Console.WriteLine("Cari hareket ve bakiye:");
-Console.WriteLine(await new CustomerHareket { CariId = 1, RiskId = 1, Alacak = 40, Bakiye = 40, Tarih = DateTime.Today }.InsertWithBakiye(token));
+Console.WriteLine(await new CustomerHareket { CariId = 1, RiskId = 1, Alacak = 40, Bakiye = -40, Tarih = DateTime.Today }.InsertWithBakiye(token));
 
 var cari = new CustomerMaster { Unvan = "Market 4", KayitTipi = (int)KayitTip.Ticari };
 var hatalar = new List<ValidationResult>();

@@ -148,13 +148,6 @@ SELECT ISNULL(@RId,0)
             var CustomerBakiye = await ModelEntity.ToCariBakiye();
             CustomerBakiye.SetTokenForInsert(tokenInfo);
             string CustBakInsert = CustomerBakiye.TakeInsertCommand();
-            // For a credit movement, both inserts get a negated @Bakiye in the SQL text, on top of
-            // the sign ToCariBakiye already applied.
-            if (ModelEntity.Alacak > 0)
-            {
-                CustBakInsert = CustBakInsert.Replace("@Bakiye", "(-1) * @Bakiye");
-                CustHarInsert = CustHarInsert.Replace("@Bakiye", "(-1) * @Bakiye");
-            }
             // Both replacements act on every occurrence of the text in the generated command, not
             // only the first.
             CustBakInsert = CustBakInsert.Replace("@Guid", "NEWID()");

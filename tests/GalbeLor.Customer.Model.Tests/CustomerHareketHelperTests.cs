@@ -6,26 +6,20 @@ namespace GalbeLor.Customer.Model.Tests
     {
         private static readonly TokenInfo Token = new TokenInfo { UserId = 7, IsletmeId = 1, FirmaId = 2, SubeId = 3 };
 
+        // A credit's Bakiye already carries its sign (Borc minus Alacak, as ToCariBakiye gives it):
+        // the new balance row takes it as it is, as later credits subtract from it.
         [Fact]
-        public async Task InsertWithBakiye_AlacakBakiyeyiIkiInserttedeTersler()
+        public async Task InsertWithBakiye_AlacakBakiyesiIkinciKezTerslenmez()
         {
-            string batch = await new CustomerHareket { CariId = 5, RiskId = 1, Alacak = 40, Bakiye = 40 }.InsertWithBakiye(Token);
+            string batch = await new CustomerHareket { CariId = 5, RiskId = 1, Alacak = 40, Bakiye = -40 }.InsertWithBakiye(Token);
 
             TSql.Gecerli(batch);
             Assert.Contains("FROM TblCustomerHareket WHERE Id = 0", batch);
             Assert.Contains("OUTPUT Inserted.Id, 0, Inserted.RiskId, 0,Inserted.Bakiye,Inserted.Borc,Inserted.Alacak INTO @Updated VALUES", batch);
-            Assert.Equal(2, batch.Split("(-1) * @Bakiye").Length - 1);
-            Assert.Contains("INSERT INTO TblCustomerBakiye", batch);
-            Assert.DoesNotContain("@Guid", batch);
-        }
-
-        [Fact]
-        public async Task InsertWithBakiye_BorcBakiyeyiOlduguGibiYazar()
-        {
-            string batch = await new CustomerHareket { CariId = 5, Borc = 100, Bakiye = 100 }.InsertWithBakiye(Token);
-
-            TSql.Gecerli(batch);
             Assert.DoesNotContain("(-1)", batch);
+            Assert.Contains("INSERT INTO TblCustomerBakiye (CariId, Bakiye, RiskId, Guid, IsletmeId, FirmaId, SubeId, OlusturanId, OlusturmaTarih, DegistirenId, Revizyon)  VALUES (@CariId, @Bakiye, @RiskId, NEWID()", batch);
+            Assert.Contains("Bakiye = Bakiye - ((@Alacak) - (ISNULL(@heskiBakiye,0)))", batch);
+            Assert.DoesNotContain("@Guid", batch);
         }
 
         [Fact]

@@ -16,10 +16,7 @@ namespace GalbeLor.Customer.Model
         public int YakinlikTipi { get; set; }
         public string IrtibatTel { get; set; }
         public string Eposta { get; set; }
-        /// <summary>
-        /// Single precision float, so larger amounts lose digits.
-        /// </summary>
-        public float Borc { get; set; }
+        public double Borc { get; set; }
         public string ERPKodu { get; set; }
     }
 }

@@ -47,10 +47,9 @@ public class OctaCustomerOptions : OptionCoreBase
     public bool CARIHAREKETNETSISTENOKUNSUN { get; set; }
 
     /// <summary>
-    /// Shares key 12 with CARIHAREKETNETSISTENOKUNSUN, even though the two properties have
-    /// different types.
+    /// Key 12 belongs to CARIHAREKETNETSISTENOKUNSUN; this one takes the next key after the last.
     /// </summary>
-    [OctaOptionInfo(12)]
+    [OctaOptionInfo(74)]
     public string Kod1Adi { get; set; }
 
     [OctaOptionInfo(13)]

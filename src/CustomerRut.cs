@@ -126,7 +126,7 @@ namespace GalbeLor.Customer.Model
             // 3 becomes 2.
             int haftano = cal.GetWeekOfYear(date, dfi.CalendarWeekRule, dfi.FirstDayOfWeek) - 1;
             // Maps Sunday from 0 to 7, so Monday is 1 and Sunday is 7, to match FrekansHaftaGunu.
-            int haftaGunu = (int)date.DayOfWeek == 0 ? 7 : (int)date.DayOfWeek;
+            int haftaGunu = date.DayOfWeek == DayOfWeek.Sunday ? 7 : (int)date.DayOfWeek;
             // Even zero-based weeks give 1 and odd ones give 2; the third WHERE branch uses this
             // to alternate two-week routes.
             int fSure = haftano % 2 == 0 ? 1 : 2;
@@ -177,8 +177,7 @@ namespace GalbeLor.Customer.Model
 
             // FrekansSiklik receives the zero-based week number; the SQL tests it against the
             // stored frequency with a modulo.
-            var q = await dbcontext.Listele<VwRutFrekansKisiMobil>(SqlC, new { KisiId = kisi.KisiId,FrekansHaftaGunu = haftaGunu,FrekansSiklik = haftano ,FrekansSure = fSure});
-            return  q;
+            return await dbcontext.Listele<VwRutFrekansKisiMobil>(SqlC, new { KisiId = kisi.KisiId,FrekansHaftaGunu = haftaGunu,FrekansSiklik = haftano ,FrekansSure = fSure});
         }
 
         /// <summary>
@@ -191,7 +190,7 @@ namespace GalbeLor.Customer.Model
             System.Globalization.DateTimeFormatInfo dfi = System.Globalization.DateTimeFormatInfo.CurrentInfo;
             System.Globalization.Calendar cal = dfi.Calendar;
             int haftano = cal.GetWeekOfYear(date, dfi.CalendarWeekRule, dfi.FirstDayOfWeek) - 1;
-            int haftaGunu = (int)date.DayOfWeek == 0 ? 7 : (int)date.DayOfWeek;
+            int haftaGunu = date.DayOfWeek == DayOfWeek.Sunday ? 7 : (int)date.DayOfWeek;
             int fSure = haftano % 2 == 0 ? 1 : 2;
 
             string SqlC = @"Select ROW_NUMBER() OVER(Order by RutId,fkm.KisiId,FrekansId,Sira) AS IcSira,PlasiyerSira,RutId,
@@ -228,9 +227,8 @@ namespace GalbeLor.Customer.Model
                             "T00:00:00'";
             SqlC = SqlC.Replace("@date", ayarla);
 
-            var q = await dbcontext.Listele<VwRutFrekansKisiMobil>(SqlC,
+            return await dbcontext.Listele<VwRutFrekansKisiMobil>(SqlC,
                 new { KisiId = KisiId, FrekansHaftaGunu = haftaGunu, FrekansSiklik = haftano, FrekansSure = fSure });
-            return q;
         }
     }
 }

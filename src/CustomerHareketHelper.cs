@@ -166,7 +166,7 @@ SELECT ISNULL(@RId,0)
         public static async Task<string> UpdateWithBakiye<T>(this T ModelEntity, TokenInfo tokenInfo) where T : CustomerHareket
         {
 
-            string CustHarInsert = "";
+            string CustHarUpdate;
 
             ModelEntity.SetTokenForUpdate(tokenInfo);
 
@@ -174,12 +174,12 @@ SELECT ISNULL(@RId,0)
             // the inserted row's Id is used.
             if (ModelEntity.Id > 0)
             {
-                CustHarInsert = ModelEntity.TakeUpdateCommand().Replace("OUTPUT Inserted.Id", $"OUTPUT {ModelEntity.Id.ToString()}, deleted.CariId, deleted.RiskId, Deleted.Bakiye,Inserted.Bakiye,Inserted.Borc,Inserted.Alacak INTO @Updated");
+                CustHarUpdate = ModelEntity.TakeUpdateCommand().Replace("OUTPUT Inserted.Id", $"OUTPUT {ModelEntity.Id}, deleted.CariId, deleted.RiskId, Deleted.Bakiye,Inserted.Bakiye,Inserted.Borc,Inserted.Alacak INTO @Updated");
 
             }
             else
             {
-                CustHarInsert = ModelEntity.TakeUpdateCommand().Replace("OUTPUT Inserted.Id", "OUTPUT Inserted.Id, deleted.CariId, deleted.RiskId, Deleted.Bakiye,Inserted.Bakiye,Inserted.Borc,Inserted.Alacak INTO @Updated");
+                CustHarUpdate = ModelEntity.TakeUpdateCommand().Replace("OUTPUT Inserted.Id", "OUTPUT Inserted.Id, deleted.CariId, deleted.RiskId, Deleted.Bakiye,Inserted.Bakiye,Inserted.Borc,Inserted.Alacak INTO @Updated");
 
             }
 
@@ -192,7 +192,7 @@ SELECT ISNULL(@RId,0)
             CustBakInsert = CustBakInsert.Replace("@Guid", "NEWID()");
             CustBakInsert = CustBakInsert.Replace("OUTPUT Inserted.Id", "");
             StringBuilder sb = new StringBuilder();
-            sb.AppendFormat(BakiyeInsertCommand, CustHarInsert, CustBakInsert, ModelEntity.Id);
+            sb.AppendFormat(BakiyeInsertCommand, CustHarUpdate, CustBakInsert, ModelEntity.Id);
             return sb.ToString();
         }
         /// <summary>
@@ -201,14 +201,13 @@ SELECT ISNULL(@RId,0)
         /// </summary>
         public static async Task<string> DeleteWithBakiye<T>(this T ModelEntity) where T : CustomerHareket
         {
-            string CustHarInsert = "";
             // The OUTPUT list has to match the five @Updated columns: RId, CariId, RiskId, Borc,
             // Alacak.
-            CustHarInsert = ModelEntity.TakeDeleteCommand().Replace("OUTPUT deleted.Id", "OUTPUT deleted.Id, deleted.CariId, deleted.RiskId ,deleted.Borc,deleted.Alacak INTO @Updated");
+            string CustHarDelete = ModelEntity.TakeDeleteCommand().Replace("OUTPUT deleted.Id", "OUTPUT deleted.Id, deleted.CariId, deleted.RiskId ,deleted.Borc,deleted.Alacak INTO @Updated");
             string CustBakInsert = "";
             CustBakInsert = CustBakInsert.Replace("@Guid", "NEWID()");
             StringBuilder sb = new StringBuilder();
-            sb.AppendFormat(BakiyeDeleteCommand, CustHarInsert, CustBakInsert);
+            sb.AppendFormat(BakiyeDeleteCommand, CustHarDelete, CustBakInsert);
             return sb.ToString();
         }
     }
